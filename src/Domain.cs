@@ -1,0 +1,11 @@
+using System;
+namespace DraveRa.Core.DataTransfers
+{
+    /// <summary>
+    /// A domain with a trust flag.
+    /// </summary>
+    public class Domain : BaseDataTransfer
+    {
+        public Boolean IsTrusted { get; set; }
+    }
+}
