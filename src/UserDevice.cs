@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Serialization;
+using DraveRa.Application.Base;
 
 namespace DraveRa.Core.DataTransfers
 {    
