@@ -48,8 +48,9 @@ namespace DraveRa.Core.DataTransfers
             {
                 if (!userProfile.IsEventNotificationsAvailable)
                 {
-                    // Without event notifications, all tags go, including crisis tags added below.
-                    tagValue.Clear();
+                    // Without event notifications, the event tags go; crisis tags follow their own flag.
+                    tagValue.Remove(NotificationTag.IncidentNew.Value);
+                    tagValue.Remove(NotificationTag.StoryNew.Value);
                 }
 
                 if (!userProfile.IsCrisesImpactAvailable)

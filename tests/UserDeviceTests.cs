@@ -40,7 +40,7 @@ namespace DraveRa.Core.DataTransfers.Tests
         [InlineData("IncidentUpdate,IncidentImpact", true, true, "IncidentUpdate,IncidentImpact")]
         [InlineData("StoryNew,IncidentUpdate", true, true, "StoryNew")]
         [InlineData("StoryNew,IncidentUpdate,IncidentImpact", true, false, "StoryNew")]
-        [InlineData("StoryNew,IncidentImpact", false, true, "")]
+        [InlineData("StoryNew,IncidentImpact", false, true, "IncidentImpact,IncidentUpdate")]
         [InlineData(null, true, true, "")]
         public void RegisteredDeviceKeepsItsIdAndTrimsItsStoredTags(String stored, Boolean events, Boolean crises, String expected)
         {
