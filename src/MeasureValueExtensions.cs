@@ -27,8 +27,7 @@ namespace DraveRa.Core.DataTransfers
                 .Except(filledSoFar);
             // Filler rows get Id "-1" and all values zero; Union compares MeasureValue instances
             // as the type defines equality, so original rows stay as given.
-            var unionDump = values.Select(v => v).Union(toBeFilled.Select(g => new MeasureValue { Id = (-1).ToString(), MeasureId = g.MeasureId, CompanyId = g.CompanyId, RiskId = g.RiskId, Group1Id = g.Group1Id, Group1Value = g.Group1Value, Group1Name = g.Group1Name, Group2Id = g.Group2Id, Group2Value = g.Group2Value, Group2Name = g.Group2Name, Value1 = 0, Value2 = 0, Value3 = 0, Value4 = 0, Ratio = 0, ValueHint = g.ValueHint, IsGrouped = g.IsGrouped, IsLabeled = g.IsLabeled }));
-            return unionDump;
+            return values.Union(toBeFilled.Select(g => new MeasureValue { Id = (-1).ToString(), MeasureId = g.MeasureId, CompanyId = g.CompanyId, RiskId = g.RiskId, Group1Id = g.Group1Id, Group1Value = g.Group1Value, Group1Name = g.Group1Name, Group2Id = g.Group2Id, Group2Value = g.Group2Value, Group2Name = g.Group2Name, Value1 = 0, Value2 = 0, Value3 = 0, Value4 = 0, Ratio = 0, ValueHint = g.ValueHint, IsGrouped = g.IsGrouped, IsLabeled = g.IsLabeled }));
         }
 
         /// <summary>
