@@ -45,7 +45,7 @@ namespace DraveRa.Core.DataTransfers
                 .Select(d => d.t.v)
                 .ToList();
             // Example: shares 0.333, 0.333, 0.333 round to 0.33 each, giving a difference of 0.01.
-            var gGroupOneDifference = updatedRatio.GroupBy(v => v.Group1Value).Select(g => new { groupValue = g.First().Group1Value, difference = new decimal(1) - g.Sum(v => v.Ratio) });
+            var groupOneDifferences = updatedRatio.GroupBy(v => v.Group1Value).Select(g => new { groupValue = g.First().Group1Value, difference = 1M - g.Sum(v => v.Ratio) });
 
             var orderedGroups = groups
                 .OrderBy(v => v.Value)
@@ -55,7 +55,7 @@ namespace DraveRa.Core.DataTransfers
             var stackedRatios = orderedGroups
                 .Take(1)
                 .Join(updatedRatio, s => s.Value, v => v.Group2Value, (s, v) => new { s, v })
-                .Join(gGroupOneDifference, d => d.v.Group1Value, d => d.groupValue, (g, d) => new { g, d })
+                .Join(groupOneDifferences, d => d.v.Group1Value, d => d.groupValue, (g, d) => new { g, d })
                 .Select(d => new { t = d, g = d.g.v.Ratio = d.d.difference == 1 ? 0M : d.g.v.Ratio + d.d.difference })
                 .Select(d => d.t.g.v);
             // This result is lazy; enumerating it applies the remainder, and enumerating it again
