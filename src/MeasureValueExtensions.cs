@@ -58,8 +58,8 @@ namespace DraveRa.Core.DataTransfers
                 .Join(groupOneDifferences, d => d.v.Group1Value, d => d.groupValue, (g, d) => new { g, d })
                 .Select(d => new { t = d, g = d.g.v.Ratio = d.d.difference == 1 ? 0M : d.g.v.Ratio + d.d.difference })
                 .Select(d => d.t.g.v);
-            // This result is lazy; enumerating it applies the remainder, and enumerating it again
-            // adds the remainder a second time.
+            // This result is lazy; enumerating it applies the remainder. Enumerating it again finds
+            // each stack already summing to 1, so nothing more is added.
             return stackedRatios.Union(orderedGroups.Skip(1).Join(updatedRatio, s => s.Value, v => v.Group2Value, (s, v) => v));
         }
 
